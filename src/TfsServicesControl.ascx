@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="AllServices.TfsServicesControl" %>
+<div id="divLinks" runat="server"></div>
