@@ -10,17 +10,17 @@ namespace AllServices
         {
             var list = new List<HyperLink>();
             var allLines = File.ReadAllLines(textFilePath);
-            foreach (var str in allLines)
+            foreach (var line in allLines)
             {
-                if (!str.StartsWith("http://"))
+                if (!line.StartsWith("http://"))
                 {
                     continue;
                 }
 
                 var link = new HyperLink();
-                var index = str.LastIndexOf("tfs");
-                link.Text = index >= 0 ? str.Substring(index) : str;
-                link.NavigateUrl = str;
+                var index = line.LastIndexOf("tfs");
+                link.Text = index >= 0 ? line.Substring(index) : line;
+                link.NavigateUrl = line;
                 list.Add(link);
             }
             return list;
