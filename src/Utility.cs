@@ -9,8 +9,7 @@ namespace AllServices
         public static List<HyperLink> GetServiceLinks(string textFilePath)
         {
             var list = new List<HyperLink>();
-            var allLines = File.ReadAllLines(textFilePath);
-            foreach (var line in allLines)
+            foreach (var line in File.ReadAllLines(textFilePath))
             {
                 if (!line.StartsWith("http://"))
                 {
